@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PortControl;
+using Xunit;
+
+// The port, the windows and the stand-in camera are single instances: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CameraControl.Tests
+{
+    /// <summary>
+    /// The stand-in camera on Camera Link port 0 (stubs/clallserial), seeded through the file that
+    /// CLALLSERIAL_CAMERA names.
+    /// </summary>
+    public static class Camera
+    {
+        public static string SettingsFile
+        {
+            get { return Path.Combine(Application.CommonAppDataPath, "PortParameter.xml"); }
+        }
+
+        /// <summary>Saves settings for Camera Link port 0 at 9600 and opens the port with Run.</summary>
+        public static void Connect(params string[] seed)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "camera-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(path, seed);
+            Environment.SetEnvironmentVariable("CLALLSERIAL_CAMERA", path);
+            ClassPortControl pc = ClassPortControl.Instance;
+            pc.Run(false);
+            pc.PortClose();
+            pc.Param.iSelectPort = PortParameter.CL_ALL_SERIAL;
+            pc.Param.iIndex = 0;
+            pc.Param.iBaudRate = 9600;
+            pc.Param.strManuName = pc.m_strAllManufacture[0];
+            pc.Param.strPortID = pc.m_strAllPortId[0];
+            pc.Param.iHsTimeOut = 3000;
+            pc.XmlFileSave();
+            pc.Run();
+            Assert.True(pc.IsPortOpen());
+        }
+
+        public static int Read(int address)
+        {
+            int value = 0;
+            Assert.Equal(ErrorCode.SUCCESS, ClassPortControl.Instance.GetIntValue(ref value, address));
+            return value;
+        }
+
+        public static void Write(int address, int value)
+        {
+            Assert.Equal(ErrorCode.SUCCESS, ClassPortControl.Instance.SetIntValue(value, address));
+        }
+
+        public static string Log
+        {
+            get { return FormPortLogWindow.Instance.LogTextBox.Text; }
+        }
+    }
+
+    /// <summary>
+    /// Answers a modal window from inside its own message loop: a timer finds the first form
+    /// that matches and hands it to the action.
+    /// </summary>
+    public sealed class Modal : IDisposable
+    {
+        private readonly Timer m_timer = new Timer();
+        public bool Handled;
+
+        public Modal(Func<Form, bool> match, Action<Form> action)
+        {
+            m_timer.Interval = 50;
+            m_timer.Tick += delegate
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null || Handled) return;
+                Handled = true;
+                m_timer.Stop();
+                action(form);
+            };
+            m_timer.Start();
+        }
+
+        public static Modal Of<T>(Action<T> action) where T : Form
+        {
+            return new Modal(f => f is T, f => action((T)f));
+        }
+
+        /// <summary>Closes the next message box; its text lands in Message.</summary>
+        public static Modal MessageBox(Action<string> message)
+        {
+            return new Modal(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                message(field == null ? f.Text : (string)field.GetValue(f));
+                f.Close();
+            });
+        }
+
+        public void Dispose()
+        {
+            m_timer.Dispose();
+        }
+    }
+
+    public static class Ui
+    {
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            Control[] found = root.Controls.Find(name, true);
+            Assert.True(found.Length > 0, "no control " + name);
+            return (T)found[0];
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            MethodInfo mi = target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            Assert.True(mi != null, "no method " + method);
+            return mi.Invoke(target, args);
+        }
+    }
+}
