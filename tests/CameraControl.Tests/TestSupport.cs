@@ -114,6 +114,45 @@ namespace CameraControl.Tests
             return (T)found[0];
         }
 
+        /// <summary>A private field of the object, e.g. a control a form keeps.</summary>
+        public static T Field<T>(object target, string name)
+        {
+            FieldInfo fi = target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            Assert.True(fi != null, "no field " + name);
+            return (T)fi.GetValue(target);
+        }
+
+        /// <summary>Ends a scroll at value, as a drag that lets go there does.</summary>
+        public static void Scroll(object form, string bar, string handler, int value)
+        {
+            Field<ScrollBar>(form, bar).Value = value;
+            Call(form, handler, Field<ScrollBar>(form, bar), new ScrollEventArgs(ScrollEventType.EndScroll, value));
+        }
+
+        /// <summary>Types text into a box and presses Enter.</summary>
+        public static void Enter(object form, string box, string handler, string text)
+        {
+            Field<TextBox>(form, box).Focus();
+            Field<TextBox>(form, box).Text = text;
+            Call(form, handler, Field<TextBox>(form, box), new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>Picks an item in a combo box as a user does.</summary>
+        public static void Pick(object form, string combo, string handler, int index)
+        {
+            Field<ComboBox>(form, combo).SelectedIndex = index;
+            Call(form, handler, Field<ComboBox>(form, combo), EventArgs.Empty);
+        }
+
+        /// <summary>Clicks an item of the context menu opened on a control.</summary>
+        public static void ContextMenuClick(object form, string menu, string source, string item)
+        {
+            ContextMenuStrip cms = Field<ContextMenuStrip>(form, menu);
+            FieldInfo sourceControl = typeof(ContextMenuStrip).GetField("source_control", BindingFlags.NonPublic | BindingFlags.Instance);
+            sourceControl.SetValue(cms, Field<Control>(form, source));
+            Field<ToolStripMenuItem>(form, item).PerformClick();
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             MethodInfo mi = target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
