@@ -42,6 +42,13 @@ namespace CameraControl.Tests
             Assert.True(pc.IsPortOpen());
         }
 
+        public static uint ReadUint(int address)
+        {
+            uint value = 0;
+            Assert.Equal(ErrorCode.SUCCESS, ClassPortControl.Instance.GetUintValue(ref value, address));
+            return value;
+        }
+
         public static int Read(int address)
         {
             int value = 0;
@@ -61,24 +68,36 @@ namespace CameraControl.Tests
     }
 
     /// <summary>
-    /// Answers a modal window from inside its own message loop: a timer finds the first form
-    /// that matches and hands it to the action.
+    /// Answers a modal window from inside its own message loop: a timer finds a form that
+    /// matches and hands it to the action (once, or every new one with repeat). A failed
+    /// assertion closes the form and is thrown again by Dispose.
     /// </summary>
     public sealed class Modal : IDisposable
     {
         private readonly Timer m_timer = new Timer();
+        private Form m_last;
+        private Exception m_error;
         public bool Handled;
 
-        public Modal(Func<Form, bool> match, Action<Form> action)
+        public Modal(Func<Form, bool> match, Action<Form> action, bool repeat = false)
         {
             m_timer.Interval = 50;
             m_timer.Tick += delegate
             {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
-                if (form == null || Handled) return;
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != m_last && match(f));
+                if (form == null || (Handled && !repeat)) return;
                 Handled = true;
-                m_timer.Stop();
-                action(form);
+                m_last = form;
+                if (!repeat) m_timer.Stop();
+                try
+                {
+                    action(form);
+                }
+                catch (Exception ex)
+                {
+                    m_error = m_error ?? ex;
+                    form.Close();
+                }
             };
             m_timer.Start();
         }
@@ -88,20 +107,22 @@ namespace CameraControl.Tests
             return new Modal(f => f is T, f => action((T)f));
         }
 
-        /// <summary>Closes the next message box; its text lands in Message.</summary>
-        public static Modal MessageBox(Action<string> message)
+        /// <summary>Answers message boxes with result; each text goes to message.</summary>
+        public static Modal MessageBox(Action<string> message, DialogResult result = DialogResult.OK, bool repeat = false)
         {
             return new Modal(f => f.GetType().Name == "MessageBoxForm", f =>
             {
                 FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 message(field == null ? f.Text : (string)field.GetValue(f));
+                f.DialogResult = result;
                 f.Close();
-            });
+            }, repeat);
         }
 
         public void Dispose()
         {
             m_timer.Dispose();
+            if (m_error != null) throw new Exception("in a modal window: " + m_error.Message, m_error);
         }
     }
 
