@@ -2,6 +2,7 @@ using System;
 using PortControl;
 
 using System.Windows.Forms;
+using CL_RegCon;
 
 namespace Cam5M15fpsRegCtrl
 {

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using CL_RegCon;
 
 namespace Cam5M15fpsRegCtrl
 {

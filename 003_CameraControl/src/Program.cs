@@ -14,7 +14,8 @@ namespace CameraControl
         private static readonly int[] CAMERA_CODES = {
             CameraSelect.CAM_CSCV90BC3, CameraSelect.CAM_CSCX30BC3, CameraSelect.CAM_CSCS20BC2,
             CameraSelect.CAM_CSCU15BC18, CameraSelect.CAM_CSCV125BC3, CameraSelect.CAM_CSCV125CC3,
-            CameraSelect.CAM_CSCLV90BC3, 0x100, 0x101 };
+            CameraSelect.CAM_CSCLV90BC3, 0x100, 0x101,
+            Cam5M15fpsRegCtrl.CameraSelect.CAM_CSCQS15BC23, Cam5M15fpsRegCtrl.CameraSelect.CAM_CSCQS15CC23 };
 
         [STAThread]
         public static void Main(string[] args)
@@ -33,7 +34,13 @@ namespace CameraControl
             }
 
             string title = string.Format("Camera Control [{0:X}]", iCam);
-            if (iCam >= 0x100 && iCam <= 0x1FF)
+            if (iCam >= 0x200 && iCam <= 0x2FF)
+            {
+                Cam5M15fpsRegCtrl.ClassCam5M15fpsRegCtrl.Instance.m_iCam = iCam;
+                Cam5M15fpsRegCtrl.ClassCam5M15fpsRegCtrl.Instance.AddFreeAccessTab();
+                Cam5M15fpsRegCtrl.ClassCam5M15fpsRegCtrl.Instance.FormShowDialog(title);
+            }
+            else if (iCam >= 0x100 && iCam <= 0x1FF)
             {
                 ClassCSC6M100BMP11.Instance.m_iCam = iCam;
                 ClassCSC6M100BMP11.Instance.AddFreeAccessTab();

@@ -86,7 +86,7 @@ namespace CameraControl.Tests
                 Program.Main(new[] { "XYZ" });
             }
             Assert.Equal(3, messages.Count);
-            Assert.All(messages, m => Assert.Contains("10, 20, 30, 100, 101", m));
+            Assert.All(messages, m => Assert.Contains("10, 20, 30, 100, 101, 200, 201", m));
         }
 
         [Fact]
