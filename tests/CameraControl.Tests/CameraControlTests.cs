@@ -50,7 +50,7 @@ namespace CameraControl.Tests
             using (Modal.Of<CameraForm>(f =>
             {
                 Assert.Equal(257, ClassCSC6M100BMP11.Instance.m_iCam);
-                Assert.True(Ui.Field<TabControl>(f, "tabControl1").TabPages.Cast<TabPage>().Any(p => p.Text == "Free Access"));
+                Assert.Contains(Ui.Field<TabControl>(f, "tabControl1").TabPages.Cast<TabPage>(), p => p.Text == "Free Access");
                 Assert.Equal("Binning WOI", Ui.Field<ComboBox>(f, "cmbScanMode").Items[3]);
                 Assert.Equal("Open", Ui.Field<ToolStripStatusLabel>(f, "toolStripStatusLabel2").Text);
                 shown = true;
