@@ -11,18 +11,6 @@ namespace CameraControl
     /// </summary>
     public static class RegisterNumber
     {
-        public const int REG_VENDOR_NAME = 0x00;        // String
-        public const int REG_CAMERA_NAME = 0x10;        // String
-        public const int REG_SERIAL_NUMBER = 0x30;      // String
-        public const int REG_FIRM_VERSION = 0x40;       // String
-        public const int REG_FPGA1_VERSION = 0x48;      // String
-        public const int REG_FPGA2_VERSION = 0x50;      // String
-        public const int REG_CPLD1_VERSION = 0x58;      // String
-        public const int REG_REGMAP_VERSION = 0x60;     // String
-
-        public const int REG_ERROR_STATUS = 0x69;       // Error Status
-        public const int REG_EX_STATUS = 0x6A;          // Ex Status
-
         public const int REG_MEMBANK_INFO = 0x6C;       // Memory Bank Information
         public const int REG_MEMBANK_SAVE = 0x6D;       // Memory Bank Save
         public const int REG_MEMBANK_LOAD = 0x6E;       // Memory Bank Load

@@ -32,11 +32,7 @@ namespace CameraControl.Tests
             host.FormInit("Cam5M15fps");
             host.FormShow();
             Application.DoEvents();
-            FormCam5M15fpsRegCtrl form = Current;
-            form.Activate();
-            Ui.Field<TextBox>(form, "textBoxGain").Focus();
-            Application.DoEvents();
-            return form;
+            return Ui.Focused(Current);
         }
 
         private static void SelectTab(Form f, TabPage page)

@@ -27,11 +27,7 @@ namespace CameraControl.Tests
             host.FormInit("CameraControl");
             host.FormShow();
             Application.DoEvents();
-            CameraForm form = (CameraForm)FormField.GetValue(host);
-            form.Activate();
-            Ui.Field<TextBox>(form, "textBoxGain").Focus();
-            Application.DoEvents();
-            return form;
+            return Ui.Focused((CameraForm)FormField.GetValue(host));
         }
 
         private static void SelectTab(CameraForm f, string page)

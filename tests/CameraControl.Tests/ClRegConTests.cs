@@ -23,11 +23,7 @@ namespace CameraControl.Tests
             cl.FormInit("CL");
             cl.FormShow();
             Application.DoEvents();
-            FormCL_RegCon form = (FormCL_RegCon)field.GetValue(cl);
-            form.Activate();
-            Ui.Field<TextBox>(form, "textBoxGain").Focus();
-            Application.DoEvents();
-            return form;
+            return Ui.Focused((FormCL_RegCon)field.GetValue(cl));
         }
 
         private static void Reload(Form form)

@@ -143,6 +143,15 @@ namespace CameraControl.Tests
             return (T)fi.GetValue(target);
         }
 
+        /// <summary>Activates a window just shown and puts the focus in its basic tab, as a user's first click does.</summary>
+        public static T Focused<T>(T form) where T : Form
+        {
+            form.Activate();
+            Field<TextBox>(form, "textBoxGain").Focus();
+            Application.DoEvents();
+            return form;
+        }
+
         /// <summary>Ends a scroll at value, as a drag that lets go there does.</summary>
         public static void Scroll(object form, string bar, string handler, int value)
         {
