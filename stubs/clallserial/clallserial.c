@@ -8,9 +8,9 @@
  *   anything else              answers NAK (0x15) and "\r"
  * Registers start at 0, or at the values of the text file named by CLALLSERIAL_CAMERA
  * ("address=value" lines in hex; a quoted string fills consecutive addresses with its
- * characters), read when the port opens under a file name not read before. The pixel-defect table: a data write goes to the entry the address register
- * points at and advances it, an entry never written reads FFFFFFFF, the reset register clears
- * the table. A raw block that is not a register command is acknowledged and appended to the
+ * characters), read when the port opens under a file name not read before. The pixel-defect
+ * table: a data write goes to the entry the address register points at and advances it, an
+ * entry never written reads FFFFFFFF, the reset register clears the table. A raw block that is not a register command is acknowledged and appended to the
  * file named by CLALLSERIAL_RAWFILE, when that variable is set.
  */
 #include <ctype.h>
