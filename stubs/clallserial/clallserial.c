@@ -10,8 +10,9 @@
  * ("address=value" lines in hex; a quoted string fills consecutive addresses with its
  * characters), read when the port opens under a file name not read before. The pixel-defect
  * table: a data write goes to the entry the address register points at and advances it, an
- * entry never written reads FFFFFFFF, the reset register clears the table. A raw block that is not a register command is acknowledged and appended to the
- * file named by CLALLSERIAL_RAWFILE, when that variable is set.
+ * entry never written reads FFFFFFFF, the reset register clears the table. A raw block that is
+ * not a register command is acknowledged and appended to the file named by CLALLSERIAL_RAWFILE,
+ * when that variable is set.
  */
 #include <ctype.h>
 #include <stdio.h>
