@@ -639,13 +639,21 @@ namespace CL_RegCon
 
 		/// <summary>
 		/// The numerator is written first. If that write fails, the denominator is not sent.
+		/// An empty or overlong box is reported and nothing is sent.
 		/// </summary>
 		private void btnShutterSpeedApply_Click(object sender, System.EventArgs e)
 		{
-			uint iValueNume = uint.Parse(tbShutterSpeedNume.Text);
-			uint iValueDeno = uint.Parse(tbShutterSpeedDeno.Text);
-			if (ClassCL_RegCon.Instance.SetShutterSpeedNumerator(iValueNume) != 0) return;
-			ClassCL_RegCon.Instance.SetShutterSpeedDenominator(iValueDeno);
+			try
+			{
+				uint iValueNume = uint.Parse(tbShutterSpeedNume.Text);
+				uint iValueDeno = uint.Parse(tbShutterSpeedDeno.Text);
+				if (ClassCL_RegCon.Instance.SetShutterSpeedNumerator(iValueNume) != 0) return;
+				ClassCL_RegCon.Instance.SetShutterSpeedDenominator(iValueDeno);
+			}
+			catch (Exception ex) 
+			{
+				MessageBox.Show(ex.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
 		}
 
 		/// <summary>
@@ -695,15 +703,22 @@ namespace CL_RegCon
 
 		/// <summary>
 		/// V start and height are written in that order. WoiUpdate runs only when both writes
-		/// succeed.
+		/// succeed. An empty or overlong box is reported and nothing is sent.
 		/// </summary>
 		private void btnPartialApply_Click(object sender, System.EventArgs e)
 		{
-			int iValueVstart = int.Parse(tbPartialVStart.Text);
-			int iValueHeight = int.Parse(tbPartialHeight.Text);
-			if (ClassCL_RegCon.Instance.SetWoiVStart(iValueVstart) != 0) return;
-			if (ClassCL_RegCon.Instance.SetWoiHeight(iValueHeight) != 0) return;
-			ClassCL_RegCon.Instance.WoiUpdate();
+			try
+			{
+				int iValueVstart = int.Parse(tbPartialVStart.Text);
+				int iValueHeight = int.Parse(tbPartialHeight.Text);
+				if (ClassCL_RegCon.Instance.SetWoiVStart(iValueVstart) != 0) return;
+				if (ClassCL_RegCon.Instance.SetWoiHeight(iValueHeight) != 0) return;
+				ClassCL_RegCon.Instance.WoiUpdate();
+			}
+			catch (Exception ex) 
+			{
+				MessageBox.Show(ex.Message,"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
 		}
 
 		private void tbPartial_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

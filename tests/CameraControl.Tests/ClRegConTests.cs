@@ -156,6 +156,16 @@ namespace CameraControl.Tests
             Assert.Equal(64, Camera.Read(0xC4));
             Assert.Equal(480, Camera.Read(0xC8));
             Assert.Equal(1, Camera.Read(0xC0));
+
+            var messages = new System.Collections.Generic.List<string>();
+            using (Modal.MessageBox(messages.Add, DialogResult.OK, true))
+            {
+                Ui.Enter(f, "tbShutterSpeedNume", "tbShutterSpeed_KeyPress", "");
+                Ui.Enter(f, "tbPartialVStart", "tbPartial_KeyPress", "");
+            }
+            Assert.Equal(2, messages.Count);
+            Assert.Equal(2000, Camera.Read(0xA0));
+            Assert.Equal(480, Camera.Read(0xC8));
         }
 
         [Fact]
