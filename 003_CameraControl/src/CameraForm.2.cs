@@ -574,14 +574,21 @@ namespace CameraControl
 
         private void btnShutterSpeedApply_Click(object sender, System.EventArgs e)
         {
-            // uint.Parse throws on an empty box, and this method has no catch around it.
-            uint uiNume = uint.Parse(this.tbShutterSpeedNume.Text);
-            uint uiDeno = uint.Parse(this.tbShutterSpeedDeno.Text);
-            if (ClassCSC6M100BMP11.Instance.SetShutterSpeedNumerator(uiNume) != 0)
+            try
             {
-                return;
+                // uint.Parse throws on an empty box; the catch reports it and nothing is sent.
+                uint uiNume = uint.Parse(this.tbShutterSpeedNume.Text);
+                uint uiDeno = uint.Parse(this.tbShutterSpeedDeno.Text);
+                if (ClassCSC6M100BMP11.Instance.SetShutterSpeedNumerator(uiNume) != 0)
+                {
+                    return;
+                }
+                ClassCSC6M100BMP11.Instance.SetShutterSpeedDenominator(uiDeno);
             }
-            ClassCSC6M100BMP11.Instance.SetShutterSpeedDenominator(uiDeno);
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Please input a value within the limits. ", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         private void tbShutterSpeed_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
@@ -1086,8 +1093,8 @@ namespace CameraControl
                 Rectangle Woi = new Rectangle();
                 string strControlName = string.Format("tbWoiHStart{0:D}", Number);
                 Control[] consHStart = this.Controls.Find(strControlName, true);
-                // Parse throws on an empty or non-numeric box, and the empty catch drops it. In
-                // that case nothing is written to the camera.
+                // Parse throws on an empty or non-numeric box, and the catch reports it. In that
+                // case nothing is written to the camera.
                 Woi.X = System.Int32.Parse(((TextBox)consHStart[0]).Text);
 
                 strControlName = string.Format("tbWoiVStart{0:D}", Number);
@@ -1111,6 +1118,7 @@ namespace CameraControl
             }
             catch
             {
+                System.Windows.Forms.MessageBox.Show("Please input a value within the limits. ", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -32,6 +32,7 @@ namespace CameraControl
             Y = e.RowBounds.Location.Y;
             foreColor = new SolidBrush(dgvPixelDefect.RowHeadersDefaultCellStyle.ForeColor);
             e.Graphics.DrawString(number.ToString(), dgvPixelDefect.DefaultCellStyle.Font, foreColor, X + 15, Y + 4);
+            foreColor.Dispose();
         }
 
         /// <summary>
@@ -41,7 +42,7 @@ namespace CameraControl
         {
             // Blocks user input while the device is being read.
             this.Enabled = false;
-            int res;
+            int res = 0;
             int i;
 
             dgvPixelDefect.Rows.Clear();
@@ -77,7 +78,8 @@ namespace CameraControl
             }
             prgPixelDefect.Value = prgPixelDefect.Maximum;
             this.Enabled = true;
-            btnPixelDefectSend.Enabled = true;
+            // A read that failed leaves a partial list, which must not be sent over the stored one.
+            btnPixelDefectSend.Enabled = (res == 0);
         }
 
         /// <summary>
@@ -167,56 +169,66 @@ namespace CameraControl
             }
 
 
-            // アドレス
-            res = ClassCSC6M100BMP11.Instance.SetPixdefAddress(0);
-            if (res != 0) return;
-
-            prgPixelDefect.Minimum = 0;
-            prgPixelDefect.Maximum = dgvcnt;
-
-            for (int i = 0; i < dgvcnt; i++)
+            // The loop below lets other events run, so the window takes no input until the
+            // list is sent.
+            this.Enabled = false;
+            try
             {
-                uint x = uint.Parse(dgvPixelDefect[0, i].Value.ToString());
-                uint y = uint.Parse(dgvPixelDefect[1, i].Value.ToString());
+                // アドレス
+                res = ClassCSC6M100BMP11.Instance.SetPixdefAddress(0);
+                if (res != 0) return;
 
-                // The last row always closes the final run.
-                if (i == dgvcnt-1)
+                prgPixelDefect.Minimum = 0;
+                prgPixelDefect.Maximum = dgvcnt;
+
+                for (int i = 0; i < dgvcnt; i++)
                 {
-                    end[i] |= 0x02;
-                }
-                else
-                {
-                    // Rows that share a Y form a run: every row after the first gets end 0, and
-                    // only the last row of the run gets bit 0x02. A one-row run keeps both bits,
-                    // 0x03.
-                    uint nextY = uint.Parse(dgvPixelDefect[1, i+1].Value.ToString());//次のｙ座標と比較
-                    if (y == nextY)
-                    {
-                        // This overwrites the preset 1 for the next row, so only the first row of
-                        // a run keeps bit 0x01.
-                        end[i + 1] = 0;
-                    }
-                    else
+                    uint x = uint.Parse(dgvPixelDefect[0, i].Value.ToString());
+                    uint y = uint.Parse(dgvPixelDefect[1, i].Value.ToString());
+
+                    // The last row always closes the final run.
+                    if (i == dgvcnt-1)
                     {
                         end[i] |= 0x02;
                     }
+                    else
+                    {
+                        // Rows that share a Y form a run: every row after the first gets end 0, and
+                        // only the last row of the run gets bit 0x02. A one-row run keeps both bits,
+                        // 0x03.
+                        uint nextY = uint.Parse(dgvPixelDefect[1, i+1].Value.ToString());//次のｙ座標と比較
+                        if (y == nextY)
+                        {
+                            // This overwrites the preset 1 for the next row, so only the first row of
+                            // a run keeps bit 0x01.
+                            end[i + 1] = 0;
+                        }
+                        else
+                        {
+                            end[i] |= 0x02;
+                        }
 
+                    }
+
+                    // Packs one entry as flag bits from bit 24 up, X in bits 12-23 and Y in bits 0-11;
+                    // both fit, since 2559 is below 4096. Example: end=3, x=100, y=5 gives 0x03064005.
+                    uint data = (end[i] << 24) + (x << 12) + y;
+                    res = ClassCSC6M100BMP11.Instance.SetPixdefData(data);
+                    if (res != 0) return;
+
+                    prgPixelDefect.Value = (i+1);
+                    // Lets the progress bar repaint during the long send loop.
+                    Application.DoEvents();
                 }
-
-                // Packs one entry as flag bits from bit 24 up, X in bits 12-23 and Y in bits 0-11;
-                // both fit, since 2559 is below 4096. Example: end=3, x=100, y=5 gives 0x03064005.
-                uint data = (end[i] << 24) + (x << 12) + y;
-                res = ClassCSC6M100BMP11.Instance.SetPixdefData(data);
+                // Only after every entry is written is the list stored on the device; an earlier
+                // failure returns before this without any message.
+                res = ClassCSC6M100BMP11.Instance.SetPixdefSave();
                 if (res != 0) return;
-
-                prgPixelDefect.Value = (i+1);
-                // Lets the progress bar repaint during the long send loop.
-                Application.DoEvents();
             }
-            // Only after every entry is written is the list stored on the device; an earlier
-            // failure returns before this without any message.
-            res = ClassCSC6M100BMP11.Instance.SetPixdefSave();
-            if (res != 0) return;
+            finally
+            {
+                this.Enabled = true;
+            }
 
             MessageBox.Show("Sorting and transmission of data were completed. ", "Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

@@ -131,6 +131,15 @@ namespace CameraControl.Tests
             Assert.Equal(0, Camera.Read(0xD0));
             Assert.True(Ui.Field<Button>(f, "btnPixdefEdit").Enabled);
 
+            Ui.Pick(f, "comboBoxShutterMode", "comboBoxShutterMode_SelectionChangeCommitted", 1);
+            message = null;
+            using (Modal.MessageBox(m => message = m))
+            {
+                Ui.Enter(f, "tbShutterSpeedNume", "tbShutterSpeed_KeyPress", "");
+            }
+            Assert.Equal("Please input a value within the limits. ", message);
+            Assert.Equal(0, Camera.Read(0xA0));
+
             Ui.Pick(f, "comboBoxShutterMode", "comboBoxShutterMode_SelectionChangeCommitted", 0);
             Assert.Equal(0, Camera.Read(0x91));
             Assert.False(Ui.Field<GroupBox>(f, "groupBoxShutterSpeed").Enabled);
@@ -277,6 +286,7 @@ namespace CameraControl.Tests
         {
             CameraForm f = Open(257, "D0=0");
             var messages = new List<string>();
+            bool clickedAgain = false;
             using (Modal.Of<FormPixdefEdit>(d =>
             {
                 DataGridView dgv = Ui.Field<DataGridView>(d, "dgvPixelDefect");
@@ -292,7 +302,14 @@ namespace CameraControl.Tests
                     dgv.Rows.Clear();
                     foreach (string[] row in new[] { new[] { "5", "2" }, new[] { "3", "2" }, new[] { "7", "1" }, new[] { "100", "5" } })
                         dgv.Rows.Add(row[0], row[1]);
-                    Ui.Field<Button>(d, "btnPixelDefectSend").PerformClick();
+                    // A second click on Send while the list is going out must not start another send.
+                    using (Timer again = new Timer { Interval = 1 })
+                    {
+                        again.Tick += delegate { again.Stop(); clickedAgain = true; Ui.Field<Button>(d, "btnPixelDefectSend").PerformClick(); };
+                        again.Start();
+                        System.Threading.Thread.Sleep(20);
+                        Ui.Field<Button>(d, "btnPixelDefectSend").PerformClick();
+                    }
                 }
                 d.Close();
             }))
@@ -303,6 +320,8 @@ namespace CameraControl.Tests
             Assert.Equal("No data.\t", messages[0]);
             Assert.StartsWith("Please input the value within the following ranges.", messages[1]);
             Assert.StartsWith("There is a cell to which data is not input", messages[2]);
+            Assert.True(clickedAgain);
+            Assert.Equal(4, messages.Count);
             Camera.Write(0xD2, 0);
             uint[] table = new uint[5];
             for (int i = 0; i < 5; i++)
