@@ -302,6 +302,7 @@ namespace PortControl
                 if (Err != ErrorCode.SUCCESS)
                 {
                     ErrorProc(Err, true);
+                    PortClose();
                     return false;
                 }
 
@@ -542,6 +543,8 @@ namespace PortControl
                 }
                 if (numBytes > 0)
                 {
+                    // No more than the buffer holds is read at a time; the rest comes next pass.
+                    if (numBytes > readBuff.Length) numBytes = readBuff.Length;
                     // numBytes goes in as the count available and comes back as the count actually
                     // read, and that count is the one decoded.
                     Err = WrapperClAllSerial.clSerialRead(m_serialRefPtr, readBuff, ref numBytes, 1000);
@@ -614,10 +617,10 @@ namespace PortControl
             else
             {
                 //PreFix文字は受信処理から消す。
-                if (m_PortParam.cPreFix != 0)
+                if (m_PortParam.cPreFix != 0 && strRcv[0] == m_PortParam.cPreFix)
                 {
                     // The reply is assumed to echo the prefix as its first character, so exactly
-                    // one character is removed whenever a prefix is configured.
+                    // one character is removed when the reply starts with it.
                     strRcv = strRcv.Remove(0, 1);
                 }
                 // SufFix文字位置までを受信データとする。
@@ -766,6 +769,8 @@ namespace PortControl
                 }
                 if (numBytes > 0)
                 {
+                    // No more than the buffer holds is read at a time; the rest comes next pass.
+                    if (numBytes > readBuff.Length) numBytes = readBuff.Length;
                     Err = WrapperClAllSerial.clSerialRead(m_serialRefPtr, readBuff, ref numBytes, 1000);
                     if (Err != ErrorCode.SUCCESS)
                     {
