@@ -2642,8 +2642,9 @@ namespace Cam5M15fpsRegCtrl
                     this.hScrollBarGain.Value = i;
                     ClassCam5M15fpsRegCtrl.Instance.SetGain(i);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else if ((0x30 > e.KeyChar) || (0x39 < e.KeyChar))
@@ -2663,8 +2664,9 @@ namespace Cam5M15fpsRegCtrl
                     this.hScrollBarSetup.Value = i;
                     ClassCam5M15fpsRegCtrl.Instance.SetSetup(i);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else if ((0x30 > e.KeyChar) || (0x39 < e.KeyChar))
@@ -2963,8 +2965,9 @@ namespace Cam5M15fpsRegCtrl
                     return;
                 ClassCam5M15fpsRegCtrl.Instance.WoiUpdate();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         //-------------------------------
