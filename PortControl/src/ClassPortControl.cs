@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Text;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -43,8 +42,8 @@ namespace PortControl
         /// The single instance is created lazily on first use of Instance.
         /// </summary>
         private static ClassPortControl _Instance = null;
-        private string m_str;
-        private int cnt;
+        private string m_strRcvBuffer;
+        private int m_iRcvCount;
 
         //------------------------------
 
@@ -162,9 +161,8 @@ namespace PortControl
         {
             //  ClAllSerialに接続されているポートの情報を取得する。
 
-            int err = 0;
             // ポート数を取得する
-            err = WrapperClAllSerial.clGetNumPorts(ref m_iNumPorts);
+            int err = WrapperClAllSerial.clGetNumPorts(ref m_iNumPorts);
             // If the port count cannot be read, the arrays keep whatever they held before.
             if (err != ErrorCode.SUCCESS)
             {
@@ -177,8 +175,8 @@ namespace PortControl
                 int idBytes = 256;
                 int version = 0;
 
-                StringBuilder strManufacture = new System.Text.StringBuilder(256);
-                StringBuilder strPortId = new System.Text.StringBuilder(256);
+                StringBuilder strManufacture = new StringBuilder(256);
+                StringBuilder strPortId = new StringBuilder(256);
 
                 //接続されている情報を取得する
                 err = WrapperClAllSerial.clGetPortInfo(i, strManufacture, ref nameBytes, strPortId, ref idBytes, ref version);
@@ -297,7 +295,6 @@ namespace PortControl
                         break;
                 }
 
-                Err = 0;
                 Err = WrapperClAllSerial.clSetBaudRate(m_serialRefPtr, BaudRate);
                 if (Err != ErrorCode.SUCCESS)
                 {
@@ -348,51 +345,43 @@ namespace PortControl
             {
                 //------------------------
                 // COMポート
-                {
-                    if (m_serialPort1.IsOpen)
-                        Ret = true;
-                    else
-                        Ret = false;
-                }
+                Ret = m_serialPort1.IsOpen;
             }
             else
             {
 
                 //------------------------
                 // CL_ALL_SERIALポート
-                if (m_serialRefPtr != IntPtr.Zero)
-                    Ret = true;
-                else
-                    Ret = false;
+                Ret = m_serialRefPtr != IntPtr.Zero;
             }
             return Ret;
         }
 
-        public void ShowDialog(Form f)
+        public void ShowDialog(Form owner)
         {
             //COM情報画面 ダイアログ画面 呼出
-            FormPortControl f1 = new FormPortControl();
-            f1.StartPosition = FormStartPosition.CenterParent;
-            f1.ShowDialog(f);
-            f1.Dispose();
+            FormPortControl form = new FormPortControl();
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.ShowDialog(owner);
+            form.Dispose();
         }
 
         public void ShowDialog()
         {
             //COM情報画面 ダイアログ画面 呼出
-            FormPortControl f1 = new FormPortControl();
-            f1.ShowDialog();
-            f1.Dispose();
+            FormPortControl form = new FormPortControl();
+            form.ShowDialog();
+            form.Dispose();
         }
 
-        public void LogWindowShow(Form f)
+        public void LogWindowShow(Form owner)
         {
             //LogWindow画面 ダイアログ画面 呼出
             if (!FormPortLogWindow.Instance.Visible)
             {
                 // The window toggles: it is shown when hidden and hidden when visible. Scrolling
                 // to the caret brings the latest entry into view.
-                FormPortLogWindow.Instance.Show(f);
+                FormPortLogWindow.Instance.Show(owner);
                 FormPortLogWindow.Instance.LogTextBox.ScrollToCaret();
             }
             else
@@ -412,13 +401,14 @@ namespace PortControl
         private void DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             //データ受信のイベント
-            cnt++;
-            m_str += m_serialPort1.ReadExisting();
+            m_iRcvCount++;
+            m_strRcvBuffer += m_serialPort1.ReadExisting();
 
             // DataReceived runs on a SerialPort worker thread, not on the caller's thread. A frame
             // counts as complete as soon as the accumulated text contains the suffix anywhere, so
-            // any bytes after the suffix in the same read are discarded when m_str is reset.
-            if (m_str.Contains(System.Convert.ToString(m_PortParam.cSufFix)))
+            // any bytes after the suffix in the same read are discarded when m_strRcvBuffer is
+            // reset.
+            if (m_strRcvBuffer.Contains(m_PortParam.cSufFix.ToString()))
             {
                 // Only the first complete frame is kept. While m_bRcvFlg is true, later frames are
                 // dropped until the next handshake clears the flag. For example, if "1A\r2B\r"
@@ -426,10 +416,10 @@ namespace PortControl
                 // first suffix.
                 if (!m_bRcvFlg)
                 {
-                    m_strRcv = m_str;
+                    m_strRcv = m_strRcvBuffer;
                 }
-                m_str = "";
-                cnt = 0;
+                m_strRcvBuffer = "";
+                m_iRcvCount = 0;
                 m_bRcvFlg = true;
             }
         }
@@ -447,7 +437,7 @@ namespace PortControl
             //必ず、文字列の送信はHANDSHAKEを使用してください。
              m_bRcvFlg = false;
             m_strRcv = "";
-            m_str = "";
+            m_strRcvBuffer = "";
             int Ret;
             if (m_PortParam.iSelectPort == PortParameter.COMM)
             {
@@ -467,12 +457,12 @@ namespace PortControl
 
             m_bRcvFlg = false;
             m_strRcv = "";
-            m_str = "";
+            m_strRcvBuffer = "";
 
             if (!m_serialPort1.IsOpen)
             {
                 //接続チェック
-                return ErrorCode.PORT_NOTING;
+                return ErrorCode.PORT_NOT_OPEN;
             }
 
             //新規送信前に受信バッファをクリア
@@ -484,7 +474,6 @@ namespace PortControl
 
             //タイムアウト判定用に時間計測
             Stopwatch sw = new Stopwatch();
-            sw.Reset();
             sw.Start();
             //受信待ち
             while (!m_bRcvFlg)
@@ -504,8 +493,7 @@ namespace PortControl
 
         private int ClallHandShakeByteBuffer(Byte[] bySend, ref string strRcv, int iCount)
         {
-            int Err = 0;
-            Err = WrapperClAllSerial.clFlushPort(m_serialRefPtr);
+            int Err = WrapperClAllSerial.clFlushPort(m_serialRefPtr);
             if (Err != ErrorCode.SUCCESS)
             {
                 FormPortLogWindow.Instance.logBeginInvoke(
@@ -525,7 +513,6 @@ namespace PortControl
 
             //タイムアウト判定用に時間計測
             Stopwatch sw = new Stopwatch();
-            sw.Reset();
             sw.Start();
 
             // データ受信
@@ -588,7 +575,7 @@ namespace PortControl
 
             m_bRcvFlg = false;
             m_strRcv = "";
-            m_str = "";
+            m_strRcvBuffer = "";
 
             // A prefix of zero means no prefix is sent. The suffix is always appended. For
             // example, with defaults, "1F,RQ" goes out as "1F,RQ\r".
@@ -661,20 +648,20 @@ namespace PortControl
         {
             //ポートを使用して通信
             //HANDSHAKE時のパラメータは本クラス定義Definitionsから取得
-            string str = "";
+            string strStatusMessage = "";
             // This overload uses the stored timeout and always shows a message box on error, which
             // blocks the calling thread until the box is closed.
-            return HandShake(strSend, ref strRcv, ref str, m_PortParam.iHsTimeOut, true);
+            return HandShake(strSend, ref strRcv, ref strStatusMessage, m_PortParam.iHsTimeOut, true);
             
         }
         public int HandShake(string strSend, ref string strRcv, int hsTimeOut, bool bFlgErrMesShow)
         {
             //ポートを使用して通信
             //HANDSHAKEを用いて通信を行うタイムアウト値はiHsTimeOut
-            string str = "";
+            string strStatusMessage = "";
             // The status message is discarded. Only the return code tells the caller whether the
             // reply was a NAK or an error.
-            return HandShake(strSend, ref strRcv, ref str , hsTimeOut, bFlgErrMesShow);
+            return HandShake(strSend, ref strRcv, ref strStatusMessage, hsTimeOut, bFlgErrMesShow);
         }
 
         public int HandShake(string strSend, ref string strRcv, ref string strStatusMessage)
@@ -696,7 +683,7 @@ namespace PortControl
             if (!m_serialPort1.IsOpen)
             {
                 //接続チェック
-                return ErrorCode.PORT_NOTING;
+                return ErrorCode.PORT_NOT_OPEN;
             }
 
             //新規送信前に受信バッファをクリア
@@ -708,7 +695,6 @@ namespace PortControl
 
             //タイムアウト判定用に時間計測
             Stopwatch sw = new Stopwatch();
-            sw.Reset();
             sw.Start();
             //受信待ち
             while (!m_bRcvFlg)
@@ -728,8 +714,7 @@ namespace PortControl
 
         private int ClallHandShake(string strSend, ref string strRcv, int iHsTimeOut)
         {
-            int Err = 0;
-            Err = WrapperClAllSerial.clFlushPort(m_serialRefPtr);
+            int Err = WrapperClAllSerial.clFlushPort(m_serialRefPtr);
             if (Err != ErrorCode.SUCCESS)
             {
                 FormPortLogWindow.Instance.logBeginInvoke(
@@ -738,9 +723,9 @@ namespace PortControl
             }
 
             //文字数を取得
-            int strLengh = strSend.Length;
+            int strLength = strSend.Length;
             // データ送信
-            Err = WrapperClAllSerial.clSerialWrite(m_serialRefPtr, strSend, ref strLengh, 1000);
+            Err = WrapperClAllSerial.clSerialWrite(m_serialRefPtr, strSend, ref strLength, 1000);
             if (Err != ErrorCode.SUCCESS)
             {
                 FormPortLogWindow.Instance.logBeginInvoke(
@@ -751,7 +736,6 @@ namespace PortControl
 
             //タイムアウト判定用に時間計測
             Stopwatch sw = new Stopwatch();
-            sw.Reset();
             sw.Start();
 
             // データ受信
@@ -837,7 +821,7 @@ namespace PortControl
                     }
                     FormPortLogWindow.Instance.logBeginInvoke(sErr, (int)LogWindow.FORMAT_ID.ST_ERR);
                     break;
-                case ErrorCode.PORT_NOTING:
+                case ErrorCode.PORT_NOT_OPEN:
                     sErr = "Port is not open.";
                     // メッセージ表示
                     if (bFlgErrMesShow)
@@ -850,13 +834,12 @@ namespace PortControl
                 default:
                     // The DLL error codes are negative, so the range runs from -10099 up to
                     // -10001. Only codes inside it are passed to clGetErrorText, and anything else
-                    // is reported as unknown. Because & on bools evaluates both sides, the result
-                    // is the same as with &&.
-                    if ((ErrorCode.CL_ERR_BUFFER_TOO_SMALL >= err) &
+                    // is reported as unknown.
+                    if ((ErrorCode.CL_ERR_BUFFER_TOO_SMALL >= err) &&
                         (err >= ErrorCode.CL_ERR_FUNCTION_NOT_FOUND))
                     {
                         int err_len = 256;
-                        StringBuilder errText = new System.Text.StringBuilder(256);
+                        StringBuilder errText = new StringBuilder(256);
                         WrapperClAllSerial.clGetErrorText(m_PortParam.strManuName, err, errText, ref err_len);
                         sErr = string.Format("Camera Link Error Code : {0:D}\r\n\r\n", err) + errText;
 
@@ -899,87 +882,81 @@ namespace PortControl
 
         public int GetBoolValue(ref bool value, int address)
         {
-            string str1, str2 = "";
+            string strSend, strRcv = "";
             int retVal;
 
             // This is a read request. For example, address 0x1F with the ',' separator sends
             // "1F,RQ".
-            str1 = addSeparator(String.Format("{0:X2}", address), "RQ");
+            strSend = addSeparator(String.Format("{0:X2}", address), "RQ");
 
-	        retVal = HandShake(str1, ref str2);
+	        retVal = HandShake(strSend, ref strRcv);
 	        if(retVal == ErrorCode.SUCCESS){
 		        // The reply is parsed as hexadecimal, and any nonzero value becomes true. Text
 		        // that is not hex makes Convert throw a FormatException.
-		        value =  Convert.ToBoolean(Convert.ToInt32(str2, 16));
+		        value =  Convert.ToBoolean(Convert.ToInt32(strRcv, 16));
 	        }
 	        return retVal;
         }
         public int SetBoolValue(bool value, int address)
         {
-	        string str1, str2 = "";
-	        UInt32 rv;
+	        string strSend, strRcv = "";
 	        int retVal;
 
-            rv = Convert.ToUInt32(value);
             // A true value is sent as "01" and false as "00". For example, address 0x05 with true
             // sends "05,01".
-            str1 = addSeparator(String.Format("{0:X2}", address), String.Format("{0:X2}", rv));
+            strSend = addSeparator(String.Format("{0:X2}", address), String.Format("{0:X2}", Convert.ToUInt32(value)));
 
-	        retVal = HandShake(str1, ref str2);
+	        retVal = HandShake(strSend, ref strRcv);
 	        return retVal;
         }
 
         public int GetIntValue(ref int value, int address)
         {
-	        string str1, str2 = "";
-	        int rv;
+	        string strSend, strRcv = "";
 	        int retVal;
 
-            str1 = addSeparator(String.Format("{0:X2}", address), "RQ");
+            strSend = addSeparator(String.Format("{0:X2}", address), "RQ");
 
-	        retVal = HandShake(str1, ref str2);
+	        retVal = HandShake(strSend, ref strRcv);
 	        if(retVal == ErrorCode.SUCCESS){
-                    rv = Convert.ToInt32(str2, 16);
-		        value = rv;
+                value = Convert.ToInt32(strRcv, 16);
 	        }
 	        return retVal;
         }
         public int SetIntValue(int value, int address)
         {
-	        string str1, str2 = "";
+	        string strSend, strRcv = "";
 	        int retVal;
 
             // X2 sets only a minimum width. A negative value is written as 8 hex digits, so -1
             // becomes "FFFFFFFF", and values above 0xFF produce more than two digits.
-            str1 = addSeparator(String.Format("{0:X2}",address), String.Format("{0:X2}", value));
+            strSend = addSeparator(String.Format("{0:X2}",address), String.Format("{0:X2}", value));
 
-            retVal = HandShake(str1, ref str2);
+            retVal = HandShake(strSend, ref strRcv);
 	        return retVal;
         }
 
         public int GetUintValue(ref uint value, int address)
         {
-	        string str1, str2 = "";
-	        uint rv;
+	        string strSend, strRcv = "";
 	        int retVal;
 
-            str1 = addSeparator(String.Format("{0:X2}", address), "RQ");
+            strSend = addSeparator(String.Format("{0:X2}", address), "RQ");
 
-	        retVal = HandShake(str1, ref str2);
+	        retVal = HandShake(strSend, ref strRcv);
 	        if(retVal == ErrorCode.SUCCESS){
-                rv = Convert.ToUInt32(str2, 16);
-		        value = rv;
+                value = Convert.ToUInt32(strRcv, 16);
 	        }
 	        return retVal;
         }
         public int SetUintValue(uint value, int address)
         {
-	        string str1, str2 = "";
+	        string strSend, strRcv = "";
 	        int retVal;
 
-            str1 = addSeparator(String.Format("{0:X2}", address), String.Format("{0:X2}", value));
+            strSend = addSeparator(String.Format("{0:X2}", address), String.Format("{0:X2}", value));
 
-	        retVal = HandShake(str1, ref str2);
+	        retVal = HandShake(strSend, ref strRcv);
 	        return retVal;
         }
 
@@ -994,8 +971,7 @@ namespace PortControl
 	        value ="";
 
 	        string strSend, strRcv = "";
-	        int rv;
-	        char[] tmpChars = new char[1];
+	        char c;
 	        int retVal  =0;
 
             for (int i = 0; i < maxLength; i++)
@@ -1005,18 +981,17 @@ namespace PortControl
                 retVal = HandShake(strSend, ref strRcv);
 		        if(retVal != ErrorCode.SUCCESS) break;
 
-                    rv = Convert.ToInt32(strRcv, 16);
-		        tmpChars[0]  = (char)rv;
-                value = value + tmpChars[0].ToString();
+                c = (char)Convert.ToInt32(strRcv, 16);
+                value = value + c.ToString();
 
-	            if(tmpChars[0] == 0)  break;
+	            if(c == 0)  break;
 	        }
 	        return retVal;
         }
 
         public int SetStringValue(string value, int address, int maxLength)
         {
-	        string strSend, str2 = "";
+	        string strSend, strRcv = "";
 	        int retVal = 0;
 	        int i = 0;
 
@@ -1028,7 +1003,7 @@ namespace PortControl
                 // "41" and a code of 0x0A as "A".
                 strSend = addSeparator(String.Format("{0:X2}", address + i), String.Format("{0:X}", Convert.ToInt32(valueChars[i])));
 
-                retVal = HandShake(strSend, ref str2);
+                retVal = HandShake(strSend, ref strRcv);
                 if (retVal != ErrorCode.SUCCESS) break;
 	        }
             // The terminating "0" is written only when fewer than maxLength characters were sent.
@@ -1037,7 +1012,7 @@ namespace PortControl
             if (i < maxLength)
             {
                 strSend = addSeparator(String.Format("{0:X2}", address + i), "0");	// 最後はNull文字で終了
-                HandShake(strSend, ref str2);
+                HandShake(strSend, ref strRcv);
             }
 	        return retVal;
         }
@@ -1079,22 +1054,22 @@ namespace PortControl
         //プリフィックスをAscii値で列挙文字列で動作できるように
         public char cPreFix  = (char)0;
         //終端文字列を扱う
-        public char cSufFix = (char)0x0d;//初期に代入する
+        public char cSufFix = '\r';//初期に代入する
         /// <summary>
         /// A separator of zero means the address and the value are joined with nothing between
         /// them.
         /// </summary>
-        public char cSeparator = (char)0x2c;//',';
+        public char cSeparator = ',';
     }
 
     /// <summary>
     /// Dllで定義された関数のWrapperClass
     /// アクセスは複数スレッドでできない。
-    /// ※Muiti-thread access is unsupported
+    /// ※Multi-thread access is unsupported
     /// </summary>
     public class WrapperClAllSerial
     {
-        // Muiti-thread access is unsupported
+        // Multi-thread access is unsupported
 
         // clallserial.dllのclFlushPort関数
         [DllImport("clallserial.dll")]
@@ -1104,10 +1079,10 @@ namespace PortControl
         public static extern int clGetErrorText(string manuName ,int errorCode, StringBuilder errorText, ref int errorTextSize);
         // clallserial.dllの clGetNumPorts関数
         [DllImport("clallserial.dll")]
-        public static extern int clGetNumPorts(ref int index);
+        public static extern int clGetNumPorts(ref int numPorts);
         // clallserial.dllの clGetNumBytesAvail関数
         [DllImport("clallserial.dll")]
-        public static extern int clGetNumBytesAvail(IntPtr serialRefPtr, ref int numNytes);
+        public static extern int clGetNumBytesAvail(IntPtr serialRefPtr, ref int numBytes);
         // clallserial.dllの   clGetPortInfo関数
         [DllImport("clallserial.dll")]
         public static extern int clGetPortInfo(int index, StringBuilder manufacture, ref int nameBytes, StringBuilder portID, ref int IdBytes, ref int version);
@@ -1173,7 +1148,7 @@ namespace PortControl
         public const int COMMAND_ERROR = 0x02;
 
         //送信時にポートが開いて居なかった時　ポートパラメータなどを見返す
-        public const int PORT_NOTING = -1;
+        public const int PORT_NOT_OPEN = -1;
 
         // 通信がタイムアウトした時のコード  ケーブルが抜けてるかも
         public const int RCV_TIMEOUT = -2;
