@@ -107,7 +107,7 @@ namespace CL_RegCon
         {
             _form.Hide();
 
-            ((Control)(PortControl.FormPortLogWindow.Instance)).Visible = false;
+            PortControl.FormPortLogWindow.Instance.Visible = false;
             FormErrorStatus.Instance.Visible = false;
         }
 
@@ -147,7 +147,7 @@ namespace CL_RegCon
             TP.BackColor = System.Drawing.Color.Transparent;
             TP.UseVisualStyleBackColor = true;
             TP.Name = "ColorTabPage";
-            TP.Enter += new System.EventHandler(_CTP.TabPageCL_RegCon_Color_Enter);
+            TP.Enter += new System.EventHandler(_CTP.TabPageColor_Enter);
             InsertTabPage(1, TP);
         }
 

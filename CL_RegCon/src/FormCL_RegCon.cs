@@ -1,4 +1,4 @@
-using PortControl ;
+using PortControl;
 
 using System;
 using System.IO;
@@ -143,7 +143,7 @@ namespace CL_RegCon
 		public void SetStatusbarText( PortControl.PortParameter param )
 		{
 			string strText;
-			if( param.iSelectPort == 0){
+			if( param.iSelectPort == PortParameter.COMM){
 				strText = "Port = " + param.strPortName + ",  Baudrate = " + param.iBaudRate.ToString();
 			}else{
 				strText = "Port = " + param.strManuName + " " + param.strPortID + ",  Baudrate = " + param.iBaudRate.ToString();
@@ -171,7 +171,7 @@ namespace CL_RegCon
 			Point point = new Point();
 			point.X = this.Location.X + PortControl.FormPortLogWindow.Instance.GetWindowPos().X;
 			point.Y = this.Location.Y + PortControl.FormPortLogWindow.Instance.GetWindowPos().Y;
-			((PortControl.FormPortLogWindow)PortControl.FormPortLogWindow.Instance).Location = point;
+			PortControl.FormPortLogWindow.Instance.Location = point;
 
 			point.X = this.Location.X + FormErrorStatus.Instance.GetWindowPos().X;
 			point.Y = this.Location.Y + FormErrorStatus.Instance.GetWindowPos().Y;
@@ -204,7 +204,7 @@ namespace CL_RegCon
 		/// </summary>
 		private void errorStatusToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			if( FormErrorStatus.Instance.Visible == false)
+			if (!FormErrorStatus.Instance.Visible)
 				FormErrorStatus.Instance.Show(this);
 			else
 				FormErrorStatus.Instance.Hide();
@@ -228,8 +228,7 @@ namespace CL_RegCon
 		{
 			ToolStripMenuItem toolMenu = (ToolStripMenuItem)sender;
 			ContextMenuStrip menu = (ContextMenuStrip)toolMenu.Owner;
-			string str = menu.SourceControl.Name;
-			if(str=="tabPage1"){
+			if(menu.SourceControl.Name=="tabPage1"){
 				GetBasicRegisterTabsParameter();
 			}
 		}
@@ -246,7 +245,7 @@ namespace CL_RegCon
 				toolStripStatusLabel2.Text = "Close";
 				toolStripStatusLabel2.BackColor = Color.LightPink;
 			}else
-				if(PortControl.ClassPortControl.Instance.PortOpen()==true){
+				if(PortControl.ClassPortControl.Instance.PortOpen()){
 				toolStripStatusLabel2.Text = "Open";
 				toolStripStatusLabel2.BackColor = Color.LightGreen;
 			}
@@ -260,7 +259,7 @@ namespace CL_RegCon
 		/// </summary>
 		public void InitDialogItem()
 		{
-			if(ClassCL_RegCon.Instance.m_iCam==16 || ClassCL_RegCon.Instance.m_iCam==32)
+			if(ClassCL_RegCon.Instance.m_iCam==CameraSelect.CAM_CSCV125BC3 || ClassCL_RegCon.Instance.m_iCam==CameraSelect.CAM_CSCV125CC3)
 			{
 				// A scroll bar can only reach Maximum - LargeChange + 1. With the default
 				// LargeChange of 10, Maximum 314 gives a top value of 305, which matches the
@@ -270,7 +269,7 @@ namespace CL_RegCon
 				labelGainMax.Text = "240";
 				hScrollBarGain.Maximum = 249;
 			}
-			if(ClassCL_RegCon.Instance.m_iCam==48)
+			if(ClassCL_RegCon.Instance.m_iCam==CameraSelect.CAM_CSCLV90BC3)
 			{
 				labelSetupMax.Text = "255";
 				hScrollBarSetup.Maximum = 264;
@@ -307,9 +306,9 @@ namespace CL_RegCon
 
 			// The colour tab exists only for model 32. It is found by its key, so it must keep the
 			// name "ColorTabPage".
-			if (ClassCL_RegCon.Instance.m_iCam == 32 )
+			if (ClassCL_RegCon.Instance.m_iCam == CameraSelect.CAM_CSCV125CC3)
 			{
-				if (tabControl1.TabPages.ContainsKey("ColorTabPage") == false)
+				if (!tabControl1.TabPages.ContainsKey("ColorTabPage"))
 				{
 					ClassCL_RegCon.Instance.InsertColorTab();
 				}
@@ -374,7 +373,7 @@ namespace CL_RegCon
 				else if (iValue == 10) rdoBit10.Checked = true;
 
 				// Color Mode
-				if( ClassCL_RegCon.Instance.m_iCam == 32){
+				if( ClassCL_RegCon.Instance.m_iCam == CameraSelect.CAM_CSCV125CC3){
 					ClassCL_RegCon.Instance.GetOutputFormat(ref iValue);
 					if( iValue == 0 ){
 						groupBoxBitdepth.Enabled = true;

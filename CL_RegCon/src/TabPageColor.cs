@@ -14,8 +14,7 @@ namespace CL_RegCon
             InitializeComponent();
         }
 
-        //ÉJÉâÅ[âÊëúÉ^ÉuÇ™ÉtÉHÅ[ÉJÉXÇ≥ÇÍÇΩÇƒÇ´
-        public void TabPageCL_RegCon_Color_Enter(object sender, EventArgs e)
+        public void TabPageColor_Enter(object sender, EventArgs e)
         {
             // Reads every value again on each focus, so changes made elsewhere show up here.
             GetColorTabsParameter();
@@ -184,8 +183,7 @@ namespace CL_RegCon
                     // A scroll bar can only reach Maximum - LargeChange + 1. With Maximum 129 and
                     // the default LargeChange of 10, that is 129 - 9 = 120, which matches the
                     // "120" label.
-                    if (val < (int)hsbWbRGain.Minimum ||
-                         val > ((int)hsbWbRGain.Maximum - (int)9))
+                    if (val < hsbWbRGain.Minimum || val > hsbWbRGain.Maximum - 9)
                     {
                         MessageBox.Show("Set value is outside the range. ", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -217,8 +215,7 @@ namespace CL_RegCon
                 try
                 {
                     int val = int.Parse(tbWbBGain.Text);
-                    if (val < (int)hsbWbBGain.Minimum ||
-                         val > ((int)hsbWbBGain.Maximum - (int)9))
+                    if (val < hsbWbBGain.Minimum || val > hsbWbBGain.Maximum - 9)
                     {
                         MessageBox.Show("Set value is outside the range. ", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;

@@ -173,7 +173,7 @@ namespace CameraControl.Tests
         {
             FormCL_RegCon f = Open(0x20, "8D=1", "8A=1", "8C=0", "B2=40", "B4=50");
             TabPageColor color = ClassCL_RegCon.Instance._CTP;
-            color.TabPageCL_RegCon_Color_Enter(color, System.EventArgs.Empty);
+            color.TabPageColor_Enter(color, System.EventArgs.Empty);
             Assert.True(Ui.Field<RadioButton>(color, "rdoFormatRGB").Checked);
             Assert.True(Ui.Field<RadioButton>(color, "rdoGammaPreset").Checked);
             Assert.True(Ui.Field<RadioButton>(color, "rdoMaskingOFF").Checked);
