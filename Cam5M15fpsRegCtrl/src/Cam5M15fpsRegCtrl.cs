@@ -63,7 +63,7 @@ namespace Cam5M15fpsRegCtrl
         public const int REG_SHUTTER_SPEED_NUME = 0xA4;    // Shutter Speed
 
         public const int REG_WB_MODE = 0xB0;    // WB Mode
-        public const int REG_WB_TEMP = 0xB1;    // WB Temerature
+        public const int REG_WB_TEMP = 0xB1;    // WB Temperature
         public const int REG_WB_RGAIN = 0xB2;    // WB Red Gain
         public const int REG_WB_BGAIN = 0xB4;    // WB Blue Gain
         public const int REG_WB_OPWB = 0xB6;    // One Push WB
@@ -192,7 +192,7 @@ namespace Cam5M15fpsRegCtrl
             _form.MaximizeBox = false;
             // Attaches a handler on each call, so calling FormInit twice on the same form runs the
             // close handler twice.
-            _form.FormClosing += new FormClosingEventHandler(this.test);
+            _form.FormClosing += new FormClosingEventHandler(this.Form_FormClosing);
 
         }
 
@@ -200,7 +200,7 @@ namespace Cam5M15fpsRegCtrl
         /// Turns a user close into a hide so the modeless window and its tabs survive to be shown
         /// again. Closes for other reasons, such as Windows shutting down, still go ahead.
         /// </summary>
-        private void test(object sender, FormClosingEventArgs e)
+        private void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing)
             {
@@ -226,7 +226,7 @@ namespace Cam5M15fpsRegCtrl
             // them are left open on their own.
             _form.Hide();
 
-            ((Control)(PortControl.FormPortLogWindow.Instance)).Visible = false;
+            PortControl.FormPortLogWindow.Instance.Visible = false;
             FormErrorStatus.Instance.Visible = false;
 
         }

@@ -605,7 +605,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber15.TabStop = false;
             this.chkWoiNumber15.Text = "15";
             this.chkWoiNumber15.UseVisualStyleBackColor = true;
-            this.chkWoiNumber15.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber15.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber7
             // 
@@ -618,7 +618,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber7.TabStop = false;
             this.chkWoiNumber7.Text = "7";
             this.chkWoiNumber7.UseVisualStyleBackColor = true;
-            this.chkWoiNumber7.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber7.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber11
             // 
@@ -631,7 +631,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber11.TabStop = false;
             this.chkWoiNumber11.Text = "11";
             this.chkWoiNumber11.UseVisualStyleBackColor = true;
-            this.chkWoiNumber11.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber11.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber3
             // 
@@ -644,7 +644,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber3.TabStop = false;
             this.chkWoiNumber3.Text = "3";
             this.chkWoiNumber3.UseVisualStyleBackColor = true;
-            this.chkWoiNumber3.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber3.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber14
             // 
@@ -657,7 +657,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber14.TabStop = false;
             this.chkWoiNumber14.Text = "14";
             this.chkWoiNumber14.UseVisualStyleBackColor = true;
-            this.chkWoiNumber14.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber14.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber6
             // 
@@ -670,7 +670,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber6.TabStop = false;
             this.chkWoiNumber6.Text = "6";
             this.chkWoiNumber6.UseVisualStyleBackColor = true;
-            this.chkWoiNumber6.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber6.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber10
             // 
@@ -683,7 +683,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber10.TabStop = false;
             this.chkWoiNumber10.Text = "10";
             this.chkWoiNumber10.UseVisualStyleBackColor = true;
-            this.chkWoiNumber10.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber10.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber2
             // 
@@ -696,7 +696,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber2.TabStop = false;
             this.chkWoiNumber2.Text = "2";
             this.chkWoiNumber2.UseVisualStyleBackColor = true;
-            this.chkWoiNumber2.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber2.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber13
             // 
@@ -709,7 +709,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber13.TabStop = false;
             this.chkWoiNumber13.Text = "13";
             this.chkWoiNumber13.UseVisualStyleBackColor = true;
-            this.chkWoiNumber13.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber13.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber5
             // 
@@ -722,7 +722,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber5.TabStop = false;
             this.chkWoiNumber5.Text = "5";
             this.chkWoiNumber5.UseVisualStyleBackColor = true;
-            this.chkWoiNumber5.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber5.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber9
             // 
@@ -735,7 +735,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber9.TabStop = false;
             this.chkWoiNumber9.Text = "9";
             this.chkWoiNumber9.UseVisualStyleBackColor = true;
-            this.chkWoiNumber9.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber9.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber1
             // 
@@ -748,7 +748,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber1.TabStop = false;
             this.chkWoiNumber1.Text = "1";
             this.chkWoiNumber1.UseVisualStyleBackColor = true;
-            this.chkWoiNumber1.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber1.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber12
             // 
@@ -761,7 +761,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber12.TabStop = false;
             this.chkWoiNumber12.Text = "12";
             this.chkWoiNumber12.UseVisualStyleBackColor = true;
-            this.chkWoiNumber12.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber12.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber4
             // 
@@ -774,7 +774,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber4.TabStop = false;
             this.chkWoiNumber4.Text = "4";
             this.chkWoiNumber4.UseVisualStyleBackColor = true;
-            this.chkWoiNumber4.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber4.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber8
             // 
@@ -787,7 +787,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber8.TabStop = false;
             this.chkWoiNumber8.Text = "8";
             this.chkWoiNumber8.UseVisualStyleBackColor = true;
-            this.chkWoiNumber8.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber8.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // chkWoiNumber0
             // 
@@ -800,7 +800,7 @@ namespace Cam5M15fpsRegCtrl
             this.chkWoiNumber0.TabStop = false;
             this.chkWoiNumber0.Text = "0";
             this.chkWoiNumber0.UseVisualStyleBackColor = true;
-            this.chkWoiNumber0.Click += new System.EventHandler(this.checkWoiEnable_Cliced);
+            this.chkWoiNumber0.Click += new System.EventHandler(this.checkWoiEnable_Click);
             // 
             // tbWoiVStart0
             // 
@@ -1034,7 +1034,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead0.TabIndex = 5;
             this.btnWoiRead0.Text = "Read";
             this.btnWoiRead0.UseVisualStyleBackColor = true;
-            this.btnWoiRead0.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead0.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead1
             // 
@@ -1044,7 +1044,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead1.TabIndex = 11;
             this.btnWoiRead1.Text = "Read";
             this.btnWoiRead1.UseVisualStyleBackColor = true;
-            this.btnWoiRead1.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead1.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead2
             // 
@@ -1054,7 +1054,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead2.TabIndex = 17;
             this.btnWoiRead2.Text = "Read";
             this.btnWoiRead2.UseVisualStyleBackColor = true;
-            this.btnWoiRead2.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead2.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead3
             // 
@@ -1064,7 +1064,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead3.TabIndex = 23;
             this.btnWoiRead3.Text = "Read";
             this.btnWoiRead3.UseVisualStyleBackColor = true;
-            this.btnWoiRead3.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead3.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead4
             // 
@@ -1074,7 +1074,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead4.TabIndex = 29;
             this.btnWoiRead4.Text = "Read";
             this.btnWoiRead4.UseVisualStyleBackColor = true;
-            this.btnWoiRead4.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead4.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead5
             // 
@@ -1084,7 +1084,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead5.TabIndex = 35;
             this.btnWoiRead5.Text = "Read";
             this.btnWoiRead5.UseVisualStyleBackColor = true;
-            this.btnWoiRead5.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead5.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead6
             // 
@@ -1094,7 +1094,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead6.TabIndex = 41;
             this.btnWoiRead6.Text = "Read";
             this.btnWoiRead6.UseVisualStyleBackColor = true;
-            this.btnWoiRead6.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead6.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead7
             // 
@@ -1104,7 +1104,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead7.TabIndex = 47;
             this.btnWoiRead7.Text = "Read";
             this.btnWoiRead7.UseVisualStyleBackColor = true;
-            this.btnWoiRead7.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead7.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead8
             // 
@@ -1114,7 +1114,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead8.TabIndex = 53;
             this.btnWoiRead8.Text = "Read";
             this.btnWoiRead8.UseVisualStyleBackColor = true;
-            this.btnWoiRead8.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead8.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead9
             // 
@@ -1124,7 +1124,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead9.TabIndex = 59;
             this.btnWoiRead9.Text = "Read";
             this.btnWoiRead9.UseVisualStyleBackColor = true;
-            this.btnWoiRead9.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead9.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead10
             // 
@@ -1134,7 +1134,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead10.TabIndex = 65;
             this.btnWoiRead10.Text = "Read";
             this.btnWoiRead10.UseVisualStyleBackColor = true;
-            this.btnWoiRead10.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead10.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead11
             // 
@@ -1144,7 +1144,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead11.TabIndex = 71;
             this.btnWoiRead11.Text = "Read";
             this.btnWoiRead11.UseVisualStyleBackColor = true;
-            this.btnWoiRead11.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead11.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead12
             // 
@@ -1154,7 +1154,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead12.TabIndex = 77;
             this.btnWoiRead12.Text = "Read";
             this.btnWoiRead12.UseVisualStyleBackColor = true;
-            this.btnWoiRead12.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead12.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead13
             // 
@@ -1164,7 +1164,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead13.TabIndex = 83;
             this.btnWoiRead13.Text = "Read";
             this.btnWoiRead13.UseVisualStyleBackColor = true;
-            this.btnWoiRead13.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead13.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead14
             // 
@@ -1174,7 +1174,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead14.TabIndex = 89;
             this.btnWoiRead14.Text = "Read";
             this.btnWoiRead14.UseVisualStyleBackColor = true;
-            this.btnWoiRead14.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead14.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiRead15
             // 
@@ -1184,7 +1184,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiRead15.TabIndex = 95;
             this.btnWoiRead15.Text = "Read";
             this.btnWoiRead15.UseVisualStyleBackColor = true;
-            this.btnWoiRead15.Click += new System.EventHandler(this.buttonWoiAreaRead_Cliced);
+            this.btnWoiRead15.Click += new System.EventHandler(this.buttonWoiAreaRead_Click);
             // 
             // btnWoiWrite0
             // 
@@ -1194,7 +1194,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite0.TabIndex = 6;
             this.btnWoiWrite0.Text = "Write";
             this.btnWoiWrite0.UseVisualStyleBackColor = true;
-            this.btnWoiWrite0.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite0.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite1
             // 
@@ -1204,7 +1204,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite1.TabIndex = 12;
             this.btnWoiWrite1.Text = "Write";
             this.btnWoiWrite1.UseVisualStyleBackColor = true;
-            this.btnWoiWrite1.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite1.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite2
             // 
@@ -1214,7 +1214,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite2.TabIndex = 18;
             this.btnWoiWrite2.Text = "Write";
             this.btnWoiWrite2.UseVisualStyleBackColor = true;
-            this.btnWoiWrite2.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite2.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite3
             // 
@@ -1224,7 +1224,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite3.TabIndex = 24;
             this.btnWoiWrite3.Text = "Write";
             this.btnWoiWrite3.UseVisualStyleBackColor = true;
-            this.btnWoiWrite3.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite3.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite4
             // 
@@ -1234,7 +1234,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite4.TabIndex = 30;
             this.btnWoiWrite4.Text = "Write";
             this.btnWoiWrite4.UseVisualStyleBackColor = true;
-            this.btnWoiWrite4.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite4.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite5
             // 
@@ -1244,7 +1244,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite5.TabIndex = 36;
             this.btnWoiWrite5.Text = "Write";
             this.btnWoiWrite5.UseVisualStyleBackColor = true;
-            this.btnWoiWrite5.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite5.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite6
             // 
@@ -1254,7 +1254,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite6.TabIndex = 42;
             this.btnWoiWrite6.Text = "Write";
             this.btnWoiWrite6.UseVisualStyleBackColor = true;
-            this.btnWoiWrite6.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite6.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite7
             // 
@@ -1264,7 +1264,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite7.TabIndex = 48;
             this.btnWoiWrite7.Text = "Write";
             this.btnWoiWrite7.UseVisualStyleBackColor = true;
-            this.btnWoiWrite7.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite7.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite8
             // 
@@ -1274,7 +1274,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite8.TabIndex = 54;
             this.btnWoiWrite8.Text = "Write";
             this.btnWoiWrite8.UseVisualStyleBackColor = true;
-            this.btnWoiWrite8.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite8.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite9
             // 
@@ -1284,7 +1284,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite9.TabIndex = 60;
             this.btnWoiWrite9.Text = "Write";
             this.btnWoiWrite9.UseVisualStyleBackColor = true;
-            this.btnWoiWrite9.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite9.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite10
             // 
@@ -1294,7 +1294,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite10.TabIndex = 66;
             this.btnWoiWrite10.Text = "Write";
             this.btnWoiWrite10.UseVisualStyleBackColor = true;
-            this.btnWoiWrite10.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite10.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite11
             // 
@@ -1304,7 +1304,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite11.TabIndex = 72;
             this.btnWoiWrite11.Text = "Write";
             this.btnWoiWrite11.UseVisualStyleBackColor = true;
-            this.btnWoiWrite11.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite11.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite12
             // 
@@ -1314,7 +1314,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite12.TabIndex = 78;
             this.btnWoiWrite12.Text = "Write";
             this.btnWoiWrite12.UseVisualStyleBackColor = true;
-            this.btnWoiWrite12.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite12.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite13
             // 
@@ -1324,7 +1324,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite13.TabIndex = 84;
             this.btnWoiWrite13.Text = "Write";
             this.btnWoiWrite13.UseVisualStyleBackColor = true;
-            this.btnWoiWrite13.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite13.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite14
             // 
@@ -1334,7 +1334,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite14.TabIndex = 90;
             this.btnWoiWrite14.Text = "Write";
             this.btnWoiWrite14.UseVisualStyleBackColor = true;
-            this.btnWoiWrite14.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite14.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // btnWoiWrite15
             // 
@@ -1344,7 +1344,7 @@ namespace Cam5M15fpsRegCtrl
             this.btnWoiWrite15.TabIndex = 96;
             this.btnWoiWrite15.Text = "Write";
             this.btnWoiWrite15.UseVisualStyleBackColor = true;
-            this.btnWoiWrite15.Click += new System.EventHandler(this.buttonWoiAreaWrite_Cliced);
+            this.btnWoiWrite15.Click += new System.EventHandler(this.buttonWoiAreaWrite_Click);
             // 
             // tabPage1
             // 
@@ -2327,23 +2327,20 @@ namespace Cam5M15fpsRegCtrl
         //-------------------------------
         public void VisiblePortControlItem(bool bFlg)
         {
-            if (bFlg)
-                this.portSettingToolStripMenuItem.Visible = true;
-            else
-                this.portSettingToolStripMenuItem.Visible = false;
+            this.portSettingToolStripMenuItem.Visible = bFlg;
         }
         //-------------------------------
         public void SetStatusbarText(PortControl.PortParameter param)
         {
             string strText;
 
-            if (param.iSelectPort == 0)
+            if (param.iSelectPort == PortControl.PortParameter.COMM)
             {   // Com
                 strText = "Port = " + param.strPortName 
                          + ",  Baudrate = " + param.iBaudRate.ToString();
             }
             else
-            {   // USBPort
+            {   // Camera Link
                 strText = "Port = " + param.strManuName + " " + param.strPortID 
                          + ",  Baudrate = " + param.iBaudRate.ToString();
             }
@@ -2453,7 +2450,7 @@ namespace Cam5M15fpsRegCtrl
             }
             else
             {
-                if (PortControl.ClassPortControl.Instance.PortOpen() == true)
+                if (PortControl.ClassPortControl.Instance.PortOpen())
                 {
                     toolStripStatusLabel2.Text = "Open";
                     toolStripStatusLabel2.BackColor = Color.LightGreen;
@@ -2465,7 +2462,7 @@ namespace Cam5M15fpsRegCtrl
         //-------------------------------
         public void InitDialogItem()
         {
-            if (ClassCam5M15fpsRegCtrl.Instance.m_iCam == 513)
+            if (ClassCam5M15fpsRegCtrl.Instance.m_iCam == CameraSelect.CAM_CSCQS15CC23)
             {
                 if (!tabControl1.TabPages.ContainsKey("ColorTabPage"))
                     ClassCam5M15fpsRegCtrl.Instance.InsertColorTab();
@@ -2563,7 +2560,7 @@ namespace Cam5M15fpsRegCtrl
                 else if (iValue == 1)
                     this.rdoTriggerPolarityPosi.Checked = true;
 
-                if (ClassCam5M15fpsRegCtrl.Instance.m_iCam == 513)
+                if (ClassCam5M15fpsRegCtrl.Instance.m_iCam == CameraSelect.CAM_CSCQS15CC23)
                 {
                     ClassCam5M15fpsRegCtrl.Instance.GetColorFormat(ref iValue);
                     if (iValue == 0)
@@ -2600,8 +2597,8 @@ namespace Cam5M15fpsRegCtrl
             {
                 String strName = String.Format("btnMemBankInfo{0:D}", i + 1);
                 Control[] c = this.Controls.Find(strName, true);
-                int wnd = iValue & (0x01 << i);
-                if (wnd == 0)
+                int bit = iValue & (0x01 << i);
+                if (bit == 0)
                 {		// Display Color White
                     ((Button)c[0]).BackColor = Color.White;
                 }
@@ -2877,8 +2874,8 @@ namespace Cam5M15fpsRegCtrl
             {
                 String strName = String.Format("chkWoiNumber{0:D}", i);
                 Control[] c = this.Controls.Find(strName, true);
-                int wnd = iValue & (0x01 << i);
-                if (wnd != 0)
+                int bit = iValue & (0x01 << i);
+                if (bit != 0)
                 {
                     ((CheckBox)c[0]).Checked = true;
                     ReadWoiArea(i);
@@ -2971,7 +2968,7 @@ namespace Cam5M15fpsRegCtrl
             }
         }
         //-------------------------------
-        private void buttonWoiAreaRead_Cliced(object sender, EventArgs e)
+        private void buttonWoiAreaRead_Click(object sender, EventArgs e)
         {
             Button btn = sender as Button;
             string num = btn.Name.Replace("btnWoiRead", "");
@@ -2980,7 +2977,7 @@ namespace Cam5M15fpsRegCtrl
             ReadWoiArea(no);
         }
         //-------------------------------
-        private void buttonWoiAreaWrite_Cliced(object sender, EventArgs e)
+        private void buttonWoiAreaWrite_Click(object sender, EventArgs e)
         {
             Button btn = sender as Button;
             string num = btn.Name.Replace("btnWoiWrite", "");
@@ -2989,7 +2986,7 @@ namespace Cam5M15fpsRegCtrl
             WriteWoiArea(no);
         }
         //-------------------------------
-        private void checkWoiEnable_Cliced(object sender, EventArgs e)
+        private void checkWoiEnable_Click(object sender, EventArgs e)
         {
             CheckBox chk = sender as CheckBox;
             string num = chk.Name.Replace("chkWoiNumber", "");
@@ -3025,10 +3022,10 @@ namespace Cam5M15fpsRegCtrl
 
         private void tabPage3_Enter(object sender, EventArgs e)
         {
-            GetExFanctionTabsParameter();
+            GetExFunctionTabsParameter();
         }
         //-------------------------------
-        private void GetExFanctionTabsParameter()
+        private void GetExFunctionTabsParameter()
         {
             int value = 0;
 

@@ -315,8 +315,8 @@ namespace Cam5M15fpsRegCtrl
                 // Integer division turns kelvin into hundreds of kelvin, for example "3700K" gives
                 // 3700 / 100 = 37. This requires the combo box to hold an entry, because empty
                 // text makes int.Parse throw.
-                int val = (int)(int.Parse(s)/100);
-                ClassCam5M15fpsRegCtrl.Instance.SetWbTemp((int)val);
+                int val = int.Parse(s) / 100;
+                ClassCam5M15fpsRegCtrl.Instance.SetWbTemp(val);
                 panelWbGain.Enabled = false;
                 comboBoxTemp.Enabled = true;
             }
@@ -329,8 +329,8 @@ namespace Cam5M15fpsRegCtrl
         private void comboBoxTemp_SelectionChangeCommitted(object sender, EventArgs e)
         {
             string s = comboBoxTemp.Text.Replace("K", "");
-            int val = (int)(int.Parse(s) / 100);
-            ClassCam5M15fpsRegCtrl.Instance.SetWbTemp((int)val);
+            int val = int.Parse(s) / 100;
+            ClassCam5M15fpsRegCtrl.Instance.SetWbTemp(val);
         }
 
         private void cmbWbMode_SelectionChangeCommitted(object sender, EventArgs e)

@@ -135,7 +135,7 @@ namespace CameraControl.Tests
 
             CheckBox chk = Ui.Field<CheckBox>(f, "chkWoiNumber7");
             chk.Checked = true;
-            Ui.Call(f, "checkWoiEnable_Cliced", chk, EventArgs.Empty);
+            Ui.Call(f, "checkWoiEnable_Click", chk, EventArgs.Empty);
             Assert.Equal(0x8081, Camera.Read(0xCC));
 
             Ui.Pick(f, "cmbScanMode", "cmbScanMode_SelectionChangeCommitted", 2);
