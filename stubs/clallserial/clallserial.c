@@ -37,7 +37,7 @@
 
 #define REG_COUNT 0x1000
 #define PIXDEF_COUNT 0x1000
-/* The pixel-defect registers of the 0x100 series table (003_CameraControl). */
+/* The pixel-defect registers of the 0x100 series table (CameraControl). */
 #define REG_PIXDEF_ADDRESS 0xD2
 #define REG_PIXDEF_DATA 0xD4
 #define REG_PIXDEF_RESET 0xD9
