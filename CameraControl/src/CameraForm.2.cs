@@ -127,13 +127,13 @@ namespace CameraControl
                 {
                     this.groupBoxRtsMode.Enabled = true;
                     this.groupBoxTrgPol.Enabled = true;
-                    this.groupBoxTrgSorce.Enabled = true;
+                    this.groupBoxTrgSource.Enabled = true;
                 }
                 else                                                                    // シャッタモード = Off or Setting
                 {
                     this.groupBoxRtsMode.Enabled = false;
                     this.groupBoxTrgPol.Enabled = false;
-                    this.groupBoxTrgSorce.Enabled = false;
+                    this.groupBoxTrgSource.Enabled = false;
                 }
             }
             else
@@ -188,15 +188,15 @@ namespace CameraControl
             {
                 return;
             }
-            if (ClassCSC6M100BMP11.Instance.GetTriggerSorce(ref iTemp) == 0)
+            if (ClassCSC6M100BMP11.Instance.GetTriggerSource(ref iTemp) == 0)
             {
                 if (iTemp == 0)
                 {
-                    this.rdoTriggerSorceCC.Checked = true;
+                    this.rdoTriggerSourceCC.Checked = true;
                 }
                 else if (iTemp == 1)
                 {
-                    this.rdoTriggerSorceIO.Checked = true;
+                    this.rdoTriggerSourceIO.Checked = true;
                 }
             }
             else
@@ -562,13 +562,13 @@ namespace CameraControl
             {
                 this.groupBoxRtsMode.Enabled = true;
                 this.groupBoxTrgPol.Enabled = true;
-                this.groupBoxTrgSorce.Enabled = true;
+                this.groupBoxTrgSource.Enabled = true;
             }
             else                                                                    // シャッタモード = Off or Setting
             {
                 this.groupBoxRtsMode.Enabled = false;
                 this.groupBoxTrgPol.Enabled = false;
-                this.groupBoxTrgSorce.Enabled = false;
+                this.groupBoxTrgSource.Enabled = false;
             }
         }
 
@@ -634,13 +634,13 @@ namespace CameraControl
 
         private void radioButtonTriggerSelect_Click(object sender, System.EventArgs e)
         {
-            if (this.rdoTriggerSorceCC.Checked == true)
+            if (this.rdoTriggerSourceCC.Checked == true)
             {
-                ClassCSC6M100BMP11.Instance.SetTriggerSorce(0);
+                ClassCSC6M100BMP11.Instance.SetTriggerSource(0);
             }
-            else if (this.rdoTriggerSorceIO.Checked == true)
+            else if (this.rdoTriggerSourceIO.Checked == true)
             {
-                ClassCSC6M100BMP11.Instance.SetTriggerSorce(1);
+                ClassCSC6M100BMP11.Instance.SetTriggerSource(1);
             }
         }
 
@@ -1122,7 +1122,7 @@ namespace CameraControl
             }
         }
 
-        private void buttonWoiAreaRead_Cliced(object sender, System.EventArgs e)
+        private void buttonWoiAreaRead_Click(object sender, System.EventArgs e)
         {
             Button Btn = sender as Button;
             string strFullName = Btn.Name;
@@ -1134,7 +1134,7 @@ namespace CameraControl
             ReadWoiArea(iNumber);
         }
 
-        private void buttonWoiAreaWrite_Cliced(object sender, System.EventArgs e)
+        private void buttonWoiAreaWrite_Click(object sender, System.EventArgs e)
         {
             Button Btn = sender as Button;
             string strFullName = Btn.Name;
@@ -1144,7 +1144,7 @@ namespace CameraControl
             WriteWoiArea(iNumber);
         }
 
-        private void checkWoiEnable_Cliced(object sender, System.EventArgs e)
+        private void checkWoiEnable_Click(object sender, System.EventArgs e)
         {
             CheckBox Chk = sender as CheckBox;
             string strFullName = Chk.Name;
@@ -1247,7 +1247,7 @@ namespace CameraControl
         /// </summary>
         private void tabPage3_Enter(object sender, System.EventArgs e)
         {
-            this.GetExFanctionTabsParameter();
+            this.GetExFunctionTabsParameter();
         }
 
     }

@@ -12,7 +12,7 @@ namespace CameraControl
 		/// Fills the extended-function controls from the camera, in the order baud rate, CL output,
 		/// GPO mode, GPO polarity, strobe delay, strobe duration.
 		/// </summary>
-		private void GetExFanctionTabsParameter()
+		private void GetExFunctionTabsParameter()
 		{
 			// Each read stops at the first nonzero return, leaving that control and every later
 			// one at its previous state.
@@ -54,7 +54,7 @@ namespace CameraControl
 			hScrollBarStrobeDuration.Value = nNow;			
 		}
 
-		private void cmbBaudRate_SelectionChangeCommitted_1(object sender, System.EventArgs e)
+		private void cmbBaudRate_SelectionChangeCommitted(object sender, System.EventArgs e)
 		{
 			int nNewSelectItem = cmbBaudRate.SelectedIndex;
 			// SelectionChangeCommitted fires only on user choices, so setting SelectedIndex while
@@ -94,7 +94,7 @@ namespace CameraControl
 			// positions update just the text box, so dragging doesn't flood the serial link. A
 			// failed write shows "--" instead of a value the camera may not hold.
 			if ( e.Type == ScrollEventType.EndScroll ) {
-				int nResult = ClassCSC6M100BMP11.Instance.SetStorobeDelay( hScrollBarStrobeDelay.Value );
+				int nResult = ClassCSC6M100BMP11.Instance.SetStrobeDelay( hScrollBarStrobeDelay.Value );
 				if( nResult != 0 ) {
 					textBoxStrobeDelay.Text = "--";
 				}
@@ -111,11 +111,11 @@ namespace CameraControl
 					// the camera is written, and lands in the catch with the limits message; a
 					// non-numeric or overflowing entry fails in int.Parse the same way.
 					hScrollBarStrobeDelay.Value = x;
-					ClassCSC6M100BMP11.Instance.SetStorobeDelay( x );
+					ClassCSC6M100BMP11.Instance.SetStrobeDelay( x );
 				} catch {
 					MessageBox.Show("Please input a value within the limits. ","Error",MessageBoxButtons.OK,MessageBoxIcon.Hand);
 				}
-			} else if( (e.KeyChar < (int)Keys.D0) || ((int)e.KeyChar > (int)Keys.D9) ) {
+			} else if( (e.KeyChar < (int)Keys.D0) || (e.KeyChar > (int)Keys.D9) ) {
 				if( e.KeyChar != 8 ) {
 					e.Handled = true;
 				}
@@ -127,7 +127,7 @@ namespace CameraControl
 			textBoxStrobeDuration.Text = e.NewValue.ToString();
 
 			if ( e.Type == ScrollEventType.EndScroll ) {
-				int nResult = ClassCSC6M100BMP11.Instance.SetStorobeDuration( hScrollBarStrobeDuration.Value );
+				int nResult = ClassCSC6M100BMP11.Instance.SetStrobeDuration( hScrollBarStrobeDuration.Value );
 				if( nResult != 0 ) {
 					textBoxStrobeDuration.Text = "--";
 				}
@@ -140,11 +140,11 @@ namespace CameraControl
 				try {
 					int x = int.Parse(textBoxStrobeDuration.Text);
 					hScrollBarStrobeDuration.Value = x;
-					ClassCSC6M100BMP11.Instance.SetStorobeDuration( x );
+					ClassCSC6M100BMP11.Instance.SetStrobeDuration( x );
 				} catch {
 					MessageBox.Show("Please input a value within the limits. ","Error",MessageBoxButtons.OK,MessageBoxIcon.Hand);
 				}
-			} else if( (e.KeyChar < (int)Keys.D0) || ((int)e.KeyChar > (int)Keys.D9) ) {
+			} else if( (e.KeyChar < (int)Keys.D0) || (e.KeyChar > (int)Keys.D9) ) {
 				if( e.KeyChar != 8 ) {
 					e.Handled = true;
 				}
@@ -159,12 +159,12 @@ namespace CameraControl
 
 
 
-		private void FormCSC6M100BMP11_Load(object sender, System.EventArgs e)
+		private void CameraForm_Load(object sender, System.EventArgs e)
 		{
 			InitDialogItem();
 		}
 
-		private void FormCSC6M100BMP11_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void CameraForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// The register settings are saved only when _FTP exists, before the manual windows are
 			// asked to close.
@@ -194,7 +194,7 @@ namespace CameraControl
 			}
 		}
 
-		private void FormCSC6M100BMP11_Shown(object sender, System.EventArgs e)
+		private void CameraForm_Shown(object sender, System.EventArgs e)
 		{
 			if( ClassCSC6M100BMP11.Instance._FTP != null )
 			{

@@ -52,30 +52,15 @@ namespace CameraControl
         /// </summary>
         public void VisiblePortControlItem(bool bFlg)
         {
-            if (bFlg)
-            {
-                portSettingToolStripMenuItem.Visible = true;
-            }
-            else
-            {
-                portSettingToolStripMenuItem.Visible = false;
-            }
+            portSettingToolStripMenuItem.Visible = bFlg;
         }
         /// <param name="bFlg"></param>
         public void VisibleFieldUpdateItem(bool bFlg)
         {
             // The update item and its parent Tool menu are shown or hidden together, so the Tool
             // menu never appears empty.
-            if (bFlg)
-            {
-                updateToolStripMenuItem.Visible = true;
-                toolToolStripMenuItem.Visible = true;
-            }
-            else
-            {
-                updateToolStripMenuItem.Visible = false;
-                toolToolStripMenuItem.Visible = false;
-            }
+            updateToolStripMenuItem.Visible = bFlg;
+            toolToolStripMenuItem.Visible = bFlg;
         }
 
         /// <param name="param"></param>
@@ -85,7 +70,7 @@ namespace CameraControl
             // iSelectPort 0 shows the port by its name; any other value shows the manufacturer
             // name and port ID instead. Both forms end with the baud rate, for example "Port =
             // COM3,  Baudrate = 9600".
-            if (param.iSelectPort == 0)
+            if (param.iSelectPort == PortParameter.COMM)
             {
                 strStatusbarText = "Port = " + param.strPortName + ",  Baudrate = " + param.iBaudRate.ToString();
 
@@ -112,7 +97,7 @@ namespace CameraControl
 
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FormCSC6M100BMP11_Move(object sender, EventArgs e)
+        private void CameraForm_Move(object sender, EventArgs e)
         {
             // 移動先にウインドウを移動
             Point point = new Point();
@@ -184,7 +169,7 @@ namespace CameraControl
             {
                 // Showing it owned by this form keeps it above the main window and lets it
                 // minimize along with it.
-                FormErrorStatus.Instance.Show((IWin32Window)this);
+                FormErrorStatus.Instance.Show(this);
             }
         }
 

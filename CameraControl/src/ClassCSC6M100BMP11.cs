@@ -162,7 +162,7 @@ namespace CameraControl
         {
             _form.Hide();
 
-            ((Control)(PortControl.FormPortLogWindow.Instance)).Visible = false;
+            PortControl.FormPortLogWindow.Instance.Visible = false;
             FormErrorStatus.Instance.Visible = false;
         }
 
@@ -300,12 +300,12 @@ namespace CameraControl
             return ClassPortControl.Instance.GetIntValue(ref value, RegisterNumber.REG_SHUTTER_POLARITY);
         }
 
-        public int SetTriggerSorce(int value)
+        public int SetTriggerSource(int value)
         {
             return ClassPortControl.Instance.SetIntValue(value, RegisterNumber.REG_TRIGGER_SOURCE);
         }
 
-        public int GetTriggerSorce(ref int value)
+        public int GetTriggerSource(ref int value)
         {
             return ClassPortControl.Instance.GetIntValue(ref value, RegisterNumber.REG_TRIGGER_SOURCE);
         }
@@ -410,7 +410,7 @@ namespace CameraControl
             return ClassPortControl.Instance.GetIntValue(ref value, RegisterNumber.REG_GPO_POLARITY);
         }
 
-        public int SetStorobeDelay(int value)
+        public int SetStrobeDelay(int value)
         {
             return ClassPortControl.Instance.SetIntValue(value, RegisterNumber.REG_STROBE_DELAY);
         }
@@ -420,7 +420,7 @@ namespace CameraControl
             return ClassPortControl.Instance.GetIntValue(ref value, RegisterNumber.REG_STROBE_DELAY);
         }
 
-        public int SetStorobeDuration(int value)
+        public int SetStrobeDuration(int value)
         {
             return ClassPortControl.Instance.SetIntValue(value, RegisterNumber.REG_STROBE_DURATION);
         }

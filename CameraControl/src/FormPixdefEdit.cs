@@ -22,16 +22,9 @@ namespace CameraControl
         private void dgvPixelDefect_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             // Draws the zero-based row index in the row header.
-            int number = e.RowIndex;
-            int X, Y;
-
-            Brush foreColor;
-            Rectangle rc = e.RowBounds;
-            Point point = rc.Location;
-            X = point.X;
-            Y = e.RowBounds.Location.Y;
-            foreColor = new SolidBrush(dgvPixelDefect.RowHeadersDefaultCellStyle.ForeColor);
-            e.Graphics.DrawString(number.ToString(), dgvPixelDefect.DefaultCellStyle.Font, foreColor, X + 15, Y + 4);
+            Brush foreColor = new SolidBrush(dgvPixelDefect.RowHeadersDefaultCellStyle.ForeColor);
+            e.Graphics.DrawString(e.RowIndex.ToString(), dgvPixelDefect.DefaultCellStyle.Font, foreColor,
+                e.RowBounds.X + 15, e.RowBounds.Y + 4);
             foreColor.Dispose();
         }
 
@@ -259,7 +252,7 @@ namespace CameraControl
                 // acts on rows the user chose.
                 if(dgvPixelDefect.Rows[e.RowIndex].Selected)
                 {
-                    contextMenuStrip2.Show((Cursor.Position));
+                    contextMenuStrip2.Show(Cursor.Position);
                 }
             }
         }

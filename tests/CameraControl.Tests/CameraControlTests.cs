@@ -92,8 +92,8 @@ namespace CameraControl.Tests
             Assert.Equal("32", Ui.Field<TextBox>(f, "textBoxSetup").Text);
             Assert.True(Ui.Field<RadioButton>(f, "rdoImageTP").Checked);
             Assert.True(Ui.Field<GroupBox>(f, "groupBoxTestPattern").Enabled);
-            Assert.True(Ui.Field<GroupBox>(f, "groupBoxTrgSorce").Enabled);
-            Assert.True(Ui.Field<RadioButton>(f, "rdoTriggerSorceIO").Checked);
+            Assert.True(Ui.Field<GroupBox>(f, "groupBoxTrgSource").Enabled);
+            Assert.True(Ui.Field<RadioButton>(f, "rdoTriggerSourceIO").Checked);
             Assert.Equal(5, Ui.Field<ComboBox>(f, "cmbTestPatternMode").SelectedIndex);
             Assert.True(Ui.Field<RadioButton>(f, "rdoTestPatternDirectionV").Checked);
             Assert.True(Ui.Field<CheckBox>(f, "chkTestPatternLine").Checked);
@@ -109,7 +109,7 @@ namespace CameraControl.Tests
             Ui.Field<RadioButton>(f, "rdoImageTP").PerformClick();
             Ui.Pick(f, "cmbTestPatternMode", "controlTestPattern_Click", 3);
             Assert.Equal(0x9B, Camera.Read(0x88));
-            Ui.Field<RadioButton>(f, "rdoTriggerSorceCC").PerformClick();
+            Ui.Field<RadioButton>(f, "rdoTriggerSourceCC").PerformClick();
             Assert.Equal(0, Camera.Read(0x99));
             Ui.Scroll(f, "hScrollBarGamma", "hScrollBarGamma_Scroll", 12);
             Assert.Equal(12, Camera.Read(0x8A));
@@ -143,7 +143,7 @@ namespace CameraControl.Tests
             Ui.Pick(f, "comboBoxShutterMode", "comboBoxShutterMode_SelectionChangeCommitted", 0);
             Assert.Equal(0, Camera.Read(0x91));
             Assert.False(Ui.Field<GroupBox>(f, "groupBoxShutterSpeed").Enabled);
-            Assert.False(Ui.Field<GroupBox>(f, "groupBoxTrgSorce").Enabled);
+            Assert.False(Ui.Field<GroupBox>(f, "groupBoxTrgSource").Enabled);
         }
 
         [Fact]
@@ -189,7 +189,7 @@ namespace CameraControl.Tests
 
             CheckBox chk = Ui.Field<CheckBox>(f, "chkWoiNumber31");
             chk.Checked = true;
-            Ui.Call(f, "checkWoiEnable_Cliced", chk, EventArgs.Empty);
+            Ui.Call(f, "checkWoiEnable_Click", chk, EventArgs.Empty);
             Assert.Equal(unchecked((int)0x80000005), Camera.Read(0xCC));
 
             Ui.Field<RadioButton>(f, "rdoWoiBankModeReg").PerformClick();
@@ -220,7 +220,7 @@ namespace CameraControl.Tests
             Assert.Equal("100", Ui.Field<TextBox>(f, "textBoxStrobeDelay").Text);
             Assert.Equal("200", Ui.Field<TextBox>(f, "textBoxStrobeDuration").Text);
 
-            Ui.Pick(f, "cmbBaudRate", "cmbBaudRate_SelectionChangeCommitted_1", 0);
+            Ui.Pick(f, "cmbBaudRate", "cmbBaudRate_SelectionChangeCommitted", 0);
             Assert.Equal(0, Camera.Read(0xF0));
             Ui.Pick(f, "cmbClOutput", "cmbClOutput_SelectionChangeCommitted", 0);
             Assert.Equal(0, Camera.Read(0xF1));
