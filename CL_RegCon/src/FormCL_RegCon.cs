@@ -325,10 +325,10 @@ namespace CL_RegCon
 		/// </summary>
 		private void tabPage1_Enter(object sender, System.EventArgs e)
 		{
-			Cursor curCur = Cursor.Current;
+			Cursor oldCursor = Cursor.Current;
 			Cursor.Current = Cursors.WaitCursor;
 			GetBasicRegisterTabsParameter();
-			Cursor.Current = curCur;
+			Cursor.Current = oldCursor;
 		}
 
 		/// <summary>
